@@ -99,7 +99,7 @@ namespace Com.Facebook.Ads.Internal.Settings
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.facebook.ads.internal.settings']/class[@name='AdInternalSettings']/constructor[@name='AdInternalSettings' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public AdInternalSettings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe AdInternalSettings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creating a Java object when this instance already has a handle, so one managed
             // object never gets two Java peers.
