@@ -1,0 +1,224 @@
+/*
+ * Wraps a Java object that implements InterstitialAdListener, and carries the Java side's
+ * interstitial events into an app's own IInterstitialAdListener. The AdListener events it inherits
+ * are carried the same way.
+ */
+using System;
+using Android.Runtime;
+
+namespace Com.Facebook.Ads {
+	[global::Android.Runtime.RegisterAttribute ("com/facebook/ads/InterstitialAdListener", DoNotGenerateAcw=true)]
+	internal class IInterstitialAdListenerInvoker : global::Java.Lang.Object, global::Com.Facebook.Ads.IInterstitialAdListener {
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/facebook/ads/InterstitialAdListener", typeof (IInterstitialAdListenerInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Facebook.Ads.IInterstitialAdListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IInterstitialAdListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						   JNIEnv.GetClassNameFromInstance (handle), "com.facebook.ads.InterstitialAdListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IInterstitialAdListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_onInterstitialDismissed_Lcom_facebook_ads_Ad_;
+#pragma warning disable 0169
+		static Delegate GetOnInterstitialDismissed_Lcom_facebook_ads_Ad_Handler ()
+		{
+			if (cb_onInterstitialDismissed_Lcom_facebook_ads_Ad_ == null)
+				cb_onInterstitialDismissed_Lcom_facebook_ads_Ad_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnInterstitialDismissed_Lcom_facebook_ads_Ad_);
+			return cb_onInterstitialDismissed_Lcom_facebook_ads_Ad_;
+		}
+
+		static void n_OnInterstitialDismissed_Lcom_facebook_ads_Ad_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Facebook.Ads.IInterstitialAdListener __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IInterstitialAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Facebook.Ads.IAd p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnInterstitialDismissed (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onInterstitialDismissed_Lcom_facebook_ads_Ad_;
+		public unsafe void OnInterstitialDismissed (global::Com.Facebook.Ads.IAd p0)
+		{
+			if (id_onInterstitialDismissed_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onInterstitialDismissed_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onInterstitialDismissed", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onInterstitialDismissed_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		static Delegate cb_onInterstitialDisplayed_Lcom_facebook_ads_Ad_;
+#pragma warning disable 0169
+		static Delegate GetOnInterstitialDisplayed_Lcom_facebook_ads_Ad_Handler ()
+		{
+			if (cb_onInterstitialDisplayed_Lcom_facebook_ads_Ad_ == null)
+				cb_onInterstitialDisplayed_Lcom_facebook_ads_Ad_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnInterstitialDisplayed_Lcom_facebook_ads_Ad_);
+			return cb_onInterstitialDisplayed_Lcom_facebook_ads_Ad_;
+		}
+
+		static void n_OnInterstitialDisplayed_Lcom_facebook_ads_Ad_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Facebook.Ads.IInterstitialAdListener __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IInterstitialAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Facebook.Ads.IAd p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnInterstitialDisplayed (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onInterstitialDisplayed_Lcom_facebook_ads_Ad_;
+		public unsafe void OnInterstitialDisplayed (global::Com.Facebook.Ads.IAd p0)
+		{
+			if (id_onInterstitialDisplayed_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onInterstitialDisplayed_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onInterstitialDisplayed", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onInterstitialDisplayed_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		static Delegate cb_onAdClicked_Lcom_facebook_ads_Ad_;
+#pragma warning disable 0169
+		static Delegate GetOnAdClicked_Lcom_facebook_ads_Ad_Handler ()
+		{
+			if (cb_onAdClicked_Lcom_facebook_ads_Ad_ == null)
+				cb_onAdClicked_Lcom_facebook_ads_Ad_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnAdClicked_Lcom_facebook_ads_Ad_);
+			return cb_onAdClicked_Lcom_facebook_ads_Ad_;
+		}
+
+		static void n_OnAdClicked_Lcom_facebook_ads_Ad_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Facebook.Ads.IInterstitialAdListener __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IInterstitialAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Facebook.Ads.IAd p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdClicked (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onAdClicked_Lcom_facebook_ads_Ad_;
+		public unsafe void OnAdClicked (global::Com.Facebook.Ads.IAd p0)
+		{
+			if (id_onAdClicked_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onAdClicked_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onAdClicked", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onAdClicked_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		static Delegate cb_onAdLoaded_Lcom_facebook_ads_Ad_;
+#pragma warning disable 0169
+		static Delegate GetOnAdLoaded_Lcom_facebook_ads_Ad_Handler ()
+		{
+			if (cb_onAdLoaded_Lcom_facebook_ads_Ad_ == null)
+				cb_onAdLoaded_Lcom_facebook_ads_Ad_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnAdLoaded_Lcom_facebook_ads_Ad_);
+			return cb_onAdLoaded_Lcom_facebook_ads_Ad_;
+		}
+
+		static void n_OnAdLoaded_Lcom_facebook_ads_Ad_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Facebook.Ads.IInterstitialAdListener __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IInterstitialAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Facebook.Ads.IAd p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdLoaded (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onAdLoaded_Lcom_facebook_ads_Ad_;
+		public unsafe void OnAdLoaded (global::Com.Facebook.Ads.IAd p0)
+		{
+			if (id_onAdLoaded_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onAdLoaded_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onAdLoaded", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onAdLoaded_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		static Delegate cb_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_;
+#pragma warning disable 0169
+		static Delegate GetOnError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_Handler ()
+		{
+			if (cb_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_ == null)
+				cb_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_);
+			return cb_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_;
+		}
+
+		static void n_OnError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.Facebook.Ads.IInterstitialAdListener __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IInterstitialAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Facebook.Ads.IAd p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Facebook.Ads.AdError p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.AdError> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnError (p0, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_;
+		public unsafe void OnError (global::Com.Facebook.Ads.IAd p0, global::Com.Facebook.Ads.AdError p1)
+		{
+			if (id_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_ == IntPtr.Zero)
+				id_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/facebook/ads/Ad;Lcom/facebook/ads/AdError;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_, __args);
+		}
+
+		static Delegate cb_onLoggingImpression_Lcom_facebook_ads_Ad_;
+#pragma warning disable 0169
+		static Delegate GetOnLoggingImpression_Lcom_facebook_ads_Ad_Handler ()
+		{
+			if (cb_onLoggingImpression_Lcom_facebook_ads_Ad_ == null)
+				cb_onLoggingImpression_Lcom_facebook_ads_Ad_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnLoggingImpression_Lcom_facebook_ads_Ad_);
+			return cb_onLoggingImpression_Lcom_facebook_ads_Ad_;
+		}
+
+		static void n_OnLoggingImpression_Lcom_facebook_ads_Ad_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Facebook.Ads.IInterstitialAdListener __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IInterstitialAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Facebook.Ads.IAd p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnLoggingImpression (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onLoggingImpression_Lcom_facebook_ads_Ad_;
+		public unsafe void OnLoggingImpression (global::Com.Facebook.Ads.IAd p0)
+		{
+			if (id_onLoggingImpression_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onLoggingImpression_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onLoggingImpression", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (Handle, id_onLoggingImpression_Lcom_facebook_ads_Ad_, __args);
+		}
+	}
+}
