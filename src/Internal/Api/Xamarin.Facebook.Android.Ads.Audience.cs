@@ -11,24 +11,24 @@ namespace Com.Facebook.Ads.Internal.Api {
 		/// </summary>
 		bool IsInitialized {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='InitApi']/method[@name='isInitialized' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("isInitialized", "()Z", "GetIsInitializedHandler:Com.Facebook.Ads.Internal.Api.IInitApiInvoker, SyviRen-Android__v6.2.0")]
+			[global::Android.Runtime.Register ("isInitialized", "()Z", "GetIsInitializedHandler:Com.Facebook.Ads.Internal.Api.IInitApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 			get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='InitApi']/method[@name='initialize' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.facebook.ads.internal.settings.MultithreadedBundleWrapper'] and parameter[3][@type='com.facebook.ads.AudienceNetworkAds.InitListener'] and parameter[4][@type='int']]"
-		[global::Android.Runtime.Register ("initialize", "(Landroid/content/Context;Lcom/facebook/ads/internal/settings/MultithreadedBundleWrapper;Lcom/facebook/ads/AudienceNetworkAds$InitListener;I)V", "GetInitialize_Landroid_content_Context_Lcom_facebook_ads_internal_settings_MultithreadedBundleWrapper_Lcom_facebook_ads_AudienceNetworkAds_InitListener_IHandler:Com.Facebook.Ads.Internal.Api.IInitApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("initialize", "(Landroid/content/Context;Lcom/facebook/ads/internal/settings/MultithreadedBundleWrapper;Lcom/facebook/ads/AudienceNetworkAds$InitListener;I)V", "GetInitialize_Landroid_content_Context_Lcom_facebook_ads_internal_settings_MultithreadedBundleWrapper_Lcom_facebook_ads_AudienceNetworkAds_InitListener_IHandler:Com.Facebook.Ads.Internal.Api.IInitApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void Initialize (global::Android.Content.Context p0, global::Com.Facebook.Ads.Internal.Settings.MultithreadedBundleWrapper p1, global::Com.Facebook.Ads.AudienceNetworkAds.IInitListener p2, int p3);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='InitApi']/method[@name='maybeAttachCrashListener' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[global::Android.Runtime.Register ("maybeAttachCrashListener", "(Landroid/content/Context;)V", "GetMaybeAttachCrashListener_Landroid_content_Context_Handler:Com.Facebook.Ads.Internal.Api.IInitApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("maybeAttachCrashListener", "(Landroid/content/Context;)V", "GetMaybeAttachCrashListener_Landroid_content_Context_Handler:Com.Facebook.Ads.Internal.Api.IInitApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void MaybeAttachCrashListener (global::Android.Content.Context p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='InitApi']/method[@name='onAdEventManagerCreated' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[global::Android.Runtime.Register ("onAdEventManagerCreated", "(Landroid/content/Context;)V", "GetOnAdEventManagerCreated_Landroid_content_Context_Handler:Com.Facebook.Ads.Internal.Api.IInitApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("onAdEventManagerCreated", "(Landroid/content/Context;)V", "GetOnAdEventManagerCreated_Landroid_content_Context_Handler:Com.Facebook.Ads.Internal.Api.IInitApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void OnAdEventManagerCreated (global::Android.Content.Context p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='InitApi']/method[@name='onAdLoadInvoked' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[global::Android.Runtime.Register ("onAdLoadInvoked", "(Landroid/content/Context;)V", "GetOnAdLoadInvoked_Landroid_content_Context_Handler:Com.Facebook.Ads.Internal.Api.IInitApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("onAdLoadInvoked", "(Landroid/content/Context;)V", "GetOnAdLoadInvoked_Landroid_content_Context_Handler:Com.Facebook.Ads.Internal.Api.IInitApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void OnAdLoadInvoked (global::Android.Content.Context p0);
 
 		/// <summary>
@@ -37,7 +37,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 		/// match the Java interface exactly, or the call fails at runtime. The handler name after
 		/// the colon must also name a method on IInitApiInvoker in this assembly.
 		/// </summary>
-		[global::Android.Runtime.Register ("onContentProviderCreated", "(Landroid/content/Context;)V", "GetOnContentProviderCreated_Landroid_content_Context_Handler:Com.Facebook.Ads.Internal.Api.IInitApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("onContentProviderCreated", "(Landroid/content/Context;)V", "GetOnContentProviderCreated_Landroid_content_Context_Handler:Com.Facebook.Ads.Internal.Api.IInitApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void OnContentProviderCreated (global::Android.Content.Context p0);
 
 	}
@@ -52,7 +52,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 		/// </summary>
 		int Height {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdImageApi']/method[@name='getHeight' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getHeight", "()I", "GetGetHeightHandler:Com.Facebook.Ads.Internal.Api.INativeAdImageApiInvoker, SyviRen-Android__v6.2.0")]
+			[global::Android.Runtime.Register ("getHeight", "()I", "GetGetHeightHandler:Com.Facebook.Ads.Internal.Api.INativeAdImageApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 			get;
 		}
 
@@ -62,7 +62,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 		/// </summary>
 		string Url {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdImageApi']/method[@name='getUrl' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getUrl", "()Ljava/lang/String;", "GetGetUrlHandler:Com.Facebook.Ads.Internal.Api.INativeAdImageApiInvoker, SyviRen-Android__v6.2.0")]
+			[global::Android.Runtime.Register ("getUrl", "()Ljava/lang/String;", "GetGetUrlHandler:Com.Facebook.Ads.Internal.Api.INativeAdImageApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 			get;
 		}
 
@@ -72,7 +72,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 		/// </summary>
 		int Width {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdImageApi']/method[@name='getWidth' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getWidth", "()I", "GetGetWidthHandler:Com.Facebook.Ads.Internal.Api.INativeAdImageApiInvoker, SyviRen-Android__v6.2.0")]
+			[global::Android.Runtime.Register ("getWidth", "()I", "GetGetWidthHandler:Com.Facebook.Ads.Internal.Api.INativeAdImageApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 			get;
 		}
 
@@ -88,7 +88,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 		/// </summary>
 		double Scale {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdRatingApi']/method[@name='getScale' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getScale", "()D", "GetGetScaleHandler:Com.Facebook.Ads.Internal.Api.INativeAdRatingApiInvoker, SyviRen-Android__v6.2.0")]
+			[global::Android.Runtime.Register ("getScale", "()D", "GetGetScaleHandler:Com.Facebook.Ads.Internal.Api.INativeAdRatingApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 			get;
 		}
 
@@ -99,7 +99,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 		/// </summary>
 		double Value {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdRatingApi']/method[@name='getValue' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getValue", "()D", "GetGetValueHandler:Com.Facebook.Ads.Internal.Api.INativeAdRatingApiInvoker, SyviRen-Android__v6.2.0")]
+			[global::Android.Runtime.Register ("getValue", "()D", "GetGetValueHandler:Com.Facebook.Ads.Internal.Api.INativeAdRatingApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 			get;
 		}
 
@@ -110,7 +110,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 	public interface INativeAdScrollViewApi : global::Android.Runtime.IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdScrollViewApi']/method[@name='setInset' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::Android.Runtime.Register ("setInset", "(I)V", "GetSetInset_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdScrollViewApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("setInset", "(I)V", "GetSetInset_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdScrollViewApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void SetInset (int p0);
 
 	}
@@ -120,15 +120,15 @@ namespace Com.Facebook.Ads.Internal.Api {
 	public interface INativeAdViewAttributesApi : global::Android.Runtime.IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdViewAttributesApi']/method[@name='setBackgroundColor' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::Android.Runtime.Register ("setBackgroundColor", "(I)V", "GetSetBackgroundColor_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("setBackgroundColor", "(I)V", "GetSetBackgroundColor_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void SetBackgroundColor (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdViewAttributesApi']/method[@name='setCTABackgroundColor' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::Android.Runtime.Register ("setCTABackgroundColor", "(I)V", "GetSetCTABackgroundColor_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("setCTABackgroundColor", "(I)V", "GetSetCTABackgroundColor_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void SetCTABackgroundColor (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdViewAttributesApi']/method[@name='setCTABorderColor' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::Android.Runtime.Register ("setCTABorderColor", "(I)V", "GetSetCTABorderColor_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("setCTABorderColor", "(I)V", "GetSetCTABorderColor_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void SetCTABorderColor (int p0);
 
 		/// <summary>
@@ -136,25 +136,25 @@ namespace Com.Facebook.Ads.Internal.Api {
 		/// the Java parameter type ever changes, this signature string and the C# parameter type
 		/// must change together.
 		/// </summary>
-		[global::Android.Runtime.Register ("setCTATextColor", "(I)V", "GetSetCTATextColor_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("setCTATextColor", "(I)V", "GetSetCTATextColor_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void SetCTATextColor (int p0);
 
 		/// <summary>
 		/// Like the other color setters, this is bound by name and by "(I)V". A C# int reaches Java
 		/// bit for bit, so a negative value arrives unchanged.
 		/// </summary>
-		[global::Android.Runtime.Register ("setPrimaryTextColor", "(I)V", "GetSetPrimaryTextColor_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("setPrimaryTextColor", "(I)V", "GetSetPrimaryTextColor_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void SetPrimaryTextColor (int p0);
 
 		/// <summary>
 		/// This keeps the same "(I)V" contract as the primary text color setter. The Java method
 		/// name in the attribute is what gets resolved, not the C# name.
 		/// </summary>
-		[global::Android.Runtime.Register ("setSecondaryTextColor", "(I)V", "GetSetSecondaryTextColor_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("setSecondaryTextColor", "(I)V", "GetSetSecondaryTextColor_IHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void SetSecondaryTextColor (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdViewAttributesApi']/method[@name='setTypeface' and count(parameter)=1 and parameter[1][@type='android.graphics.Typeface']]"
-		[global::Android.Runtime.Register ("setTypeface", "(Landroid/graphics/Typeface;)V", "GetSetTypeface_Landroid_graphics_Typeface_Handler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("setTypeface", "(Landroid/graphics/Typeface;)V", "GetSetTypeface_Landroid_graphics_Typeface_Handler:Com.Facebook.Ads.Internal.Api.INativeAdViewAttributesApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void SetTypeface (global::Android.Graphics.Typeface p0);
 
 	}
@@ -170,7 +170,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 		/// </summary>
 		int Height {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdViewTypeApi']/method[@name='getHeight' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getHeight", "()I", "GetGetHeightHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewTypeApiInvoker, SyviRen-Android__v6.2.0")]
+			[global::Android.Runtime.Register ("getHeight", "()I", "GetGetHeightHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewTypeApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 			get;
 		}
 
@@ -180,7 +180,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 		/// </summary>
 		int Value {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdViewTypeApi']/method[@name='getValue' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getValue", "()I", "GetGetValueHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewTypeApiInvoker, SyviRen-Android__v6.2.0")]
+			[global::Android.Runtime.Register ("getValue", "()I", "GetGetValueHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewTypeApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 			get;
 		}
 
@@ -191,7 +191,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 		/// </summary>
 		int Width {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='NativeAdViewTypeApi']/method[@name='getWidth' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getWidth", "()I", "GetGetWidthHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewTypeApiInvoker, SyviRen-Android__v6.2.0")]
+			[global::Android.Runtime.Register ("getWidth", "()I", "GetGetWidthHandler:Com.Facebook.Ads.Internal.Api.INativeAdViewTypeApiInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 			get;
 		}
 
@@ -202,7 +202,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 	public interface IRepairable : global::Android.Runtime.IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.api']/interface[@name='Repairable']/method[@name='repair' and count(parameter)=1 and parameter[1][@type='java.lang.Throwable']]"
-		[global::Android.Runtime.Register ("repair", "(Ljava/lang/Throwable;)V", "GetRepair_Ljava_lang_Throwable_Handler:Com.Facebook.Ads.Internal.Api.IRepairableInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("repair", "(Ljava/lang/Throwable;)V", "GetRepair_Ljava_lang_Throwable_Handler:Com.Facebook.Ads.Internal.Api.IRepairableInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		void Repair (global::Java.Lang.Throwable p0);
 
 	}
@@ -216,11 +216,11 @@ namespace Com.Facebook.Ads.Internal.Bench {
 	public interface IBenchmark : global::Android.Runtime.IJavaObject, global::Java.Lang.Annotation.IAnnotation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.bench']/interface[@name='Benchmark']/method[@name='failAtMillis' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("failAtMillis", "()I", "GetFailAtMillisHandler:Com.Facebook.Ads.Internal.Bench.IBenchmarkInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("failAtMillis", "()I", "GetFailAtMillisHandler:Com.Facebook.Ads.Internal.Bench.IBenchmarkInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		int FailAtMillis ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.bench']/interface[@name='Benchmark']/method[@name='warnAtMillis' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("warnAtMillis", "()I", "GetWarnAtMillisHandler:Com.Facebook.Ads.Internal.Bench.IBenchmarkInvoker, SyviRen-Android__v6.2.0")]
+		[global::Android.Runtime.Register ("warnAtMillis", "()I", "GetWarnAtMillisHandler:Com.Facebook.Ads.Internal.Bench.IBenchmarkInvoker, IronSourceFacebookSDK-Android__v6.2.0")]
 		int WarnAtMillis ();
 
 	}

@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Graphics;
+using Android.Runtime;
+using Com.Facebook.Ads;
+using Com.Facebook.Ads.Internal.Api;
+using Java.Lang;
+using Java.Lang.Annotation;
+using StandIn;
+using Xunit;
+
+/// <summary>Java-side objects wrapped for managed callers, and managed implementations called from Java.</summary>
+public class JavaObjectTests {
+	static T Wrap<T> (IntPtr handle) where T : class, IJavaObject => Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.DoNotTransfer);
+
+	static IntPtr Method (IJavaObject target, string name, string signature) =>
+		JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), name, signature);
+
+	[Fact]
+	public void JavaListenersGetEachCallThroughTheirWrappers ()
+	{
+		var ad = Wrap<IAd> (Host.NewProxy ((name, signature, args) => null, "com/facebook/ads/Ad"));
+		var error = Wrap<AdError> (Host.New ("com/facebook/ads/AdError", "(ILjava/lang/String;)V", 2001, "Internal error"));
+		var bundle = Host.New ("android/os/Bundle", "()V");
+		var names = new Dictionary<IntPtr, string> { [ad.Handle] = "ad", [error.Handle] = "error", [bundle] = "bundle", [IntPtr.Zero] = "null" };
+		var calls = new List<string> ();
+		T Recorder<T> (string name) where T : class, IJavaObject => Wrap<T> (Host.NewProxy ((method, signature, args) => {
+			calls.Add (method + signature + " " + string.Join (",", args.Select (a => names.TryGetValue ((IntPtr) a, out var n) ? n : JNIEnv.GetString ((IntPtr) a, 0))));
+			return null;
+		}, "com/facebook/ads/" + name));
+
+		var interstitial = Recorder<IInterstitialAdExtendedListener> ("InterstitialAdExtendedListener");
+		interstitial.OnAdLoaded (ad);
+		interstitial.OnInterstitialDisplayed (ad);
+		interstitial.OnLoggingImpression (ad);
+		interstitial.OnAdClicked (null);
+		interstitial.OnInterstitialDismissed (ad);
+		interstitial.OnError (ad, error);
+		interstitial.OnRewardedAdCompleted ();
+		interstitial.OnRewardedAdServerFailed ();
+		interstitial.OnRewardedAdServerSucceeded ();
+		interstitial.OnInterstitialActivityDestroyed ();
+		var rewardedVideo = Recorder<IRewardedVideoAdExtendedListener> ("RewardedVideoAdExtendedListener");
+		rewardedVideo.OnAdLoaded (ad);
+		rewardedVideo.OnLoggingImpression (ad);
+		rewardedVideo.OnAdClicked (ad);
+		rewardedVideo.OnError (null, error);
+		rewardedVideo.OnRewardedVideoCompleted ();
+		rewardedVideo.OnRewardedVideoClosed ();
+		rewardedVideo.OnRewardedVideoActivityDestroyed ();
+		var rewarded = Recorder<IRewardedAdListener> ("RewardedAdListener");
+		rewarded.OnRewardedAdServerSucceeded ();
+		rewarded.OnRewardedAdServerFailed ();
+		rewarded.OnRewardedAdCompleted ();
+		Recorder<IAdSDKNotificationListener> ("AdSDKNotificationListener").OnAdEvent ("ad_loaded", Wrap<Android.OS.Bundle> (bundle));
+
+		const string adOnly = "(Lcom/facebook/ads/Ad;)V ";
+		Assert.Equal (new [] {
+			"onAdLoaded" + adOnly + "ad", "onInterstitialDisplayed" + adOnly + "ad", "onLoggingImpression" + adOnly + "ad",
+			"onAdClicked" + adOnly + "null", "onInterstitialDismissed" + adOnly + "ad", "onError(Lcom/facebook/ads/Ad;Lcom/facebook/ads/AdError;)V ad,error",
+			"onRewardedAdCompleted()V ", "onRewardedAdServerFailed()V ", "onRewardedAdServerSucceeded()V ", "onInterstitialActivityDestroyed()V ",
+			"onAdLoaded" + adOnly + "ad", "onLoggingImpression" + adOnly + "ad", "onAdClicked" + adOnly + "ad",
+			"onError(Lcom/facebook/ads/Ad;Lcom/facebook/ads/AdError;)V null,error",
+			"onRewardedVideoCompleted()V ", "onRewardedVideoClosed()V ", "onRewardedVideoActivityDestroyed()V ",
+			"onRewardedAdServerSucceeded()V ", "onRewardedAdServerFailed()V ", "onRewardedAdCompleted()V ",
+			"onAdEvent(Ljava/lang/String;Landroid/os/Bundle;)V ad_loaded,bundle" }, calls);
+
+		var refused = Assert.Throws<InvalidCastException> (() => Wrap<IRewardedAdListener> (bundle));
+		Assert.Equal ("Unable to convert instance of type 'android.os.Bundle' to type 'com.facebook.ads.RewardedAdListener'.", refused.Message);
+	}
+
+	class ShowConfigBuilder : Java.Lang.Object, IFullScreenAdShowConfigBuilder {
+		public IFullScreenAdShowAdConfig Config;
+		public IFullScreenAdShowAdConfig Build () => Config;
+	}
+
+	[Fact]
+	public void ShowConfigBuildersBuildBothWays ()
+	{
+		var made = new List<IntPtr> ();
+		var javaBuilder = Wrap<IFullScreenAdShowConfigBuilder> (Host.NewProxy ((name, signature, args) => {
+			made.Add (Host.NewProxy ((n, s, a) => null, "com/facebook/ads/FullScreenAd$ShowAdConfig"));
+			return made.Last ();
+		}, "com/facebook/ads/FullScreenAd$ShowConfigBuilder"));
+		var config = javaBuilder.Build ();
+		Assert.Equal (made.Single (), config.Handle);
+
+		var managed = new ShowConfigBuilder { Config = config };
+		Assert.Equal (config.Handle, JNIEnv.CallObjectMethod (managed.Handle, Method (managed, "build", "()Lcom/facebook/ads/FullScreenAd$ShowAdConfig;")));
+	}
+
+	[Fact]
+	public void SdkEventAnnotationsAnswerFromJava ()
+	{
+		foreach (var name in new [] { "SDKEventKey", "SDKEventType" }) {
+			var self = IntPtr.Zero;
+			self = Host.NewProxy ((method, signature, args) => method switch {
+				"annotationType" => JNIEnv.GetObjectClass (self),
+				"equals" => (IntPtr) args [0] == self,
+				"hashCode" => name.Length,
+				_ => "@" + name,
+			}, "com/facebook/ads/AdSDKNotificationListener$" + name);
+			IAnnotation annotation = name == "SDKEventKey" ? Wrap<IAdSDKNotificationListenerSDKEventKey> (self) : Wrap<IAdSDKNotificationListenerSDKEventType> (self);
+			Assert.Equal (JNIEnv.GetObjectClass (self), annotation.AnnotationType ().Handle);
+			Assert.True (annotation.Equals ((Java.Lang.Object) annotation));
+			Assert.False (annotation.Equals (new Java.Lang.Object ()));
+			Assert.Equal (name.Length, annotation.GetHashCode ());
+			Assert.Equal ("@" + name, annotation.ToString ());
+		}
+	}
+
+	class ViewType : Java.Lang.Object, INativeAdViewTypeApi {
+		public int Height => 250;
+		public int Width => 300;
+		public int Value => 5;
+	}
+
+	class ScrollView : Java.Lang.Object, INativeAdScrollViewApi {
+		public int Inset;
+		public void SetInset (int p0) => Inset = p0;
+	}
+
+	class AttributesApi : Java.Lang.Object, INativeAdViewAttributesApi {
+		public readonly List<object> Set = new List<object> ();
+		public void SetBackgroundColor (int p0) => Set.Add (p0);
+		public void SetCTABackgroundColor (int p0) => Set.Add (p0);
+		public void SetCTABorderColor (int p0) => Set.Add (p0);
+		public void SetCTATextColor (int p0) => Set.Add (p0);
+		public void SetPrimaryTextColor (int p0) => Set.Add (p0);
+		public void SetSecondaryTextColor (int p0) => Set.Add (p0);
+		public void SetTypeface (Typeface p0) => Set.Add (p0);
+	}
+
+	class Repairer : Java.Lang.Object, IRepairable {
+		public Throwable Seen;
+		public void Repair (Throwable p0) => Seen = p0;
+	}
+
+	static readonly string [] ColorSetters = { "setBackgroundColor", "setCTABackgroundColor", "setCTABorderColor", "setCTATextColor", "setPrimaryTextColor", "setSecondaryTextColor" };
+
+	[Fact]
+	public void ViewApisReachJavaAndJavaReachesManagedOnes ()
+	{
+		var calls = new List<string> ();
+		IntPtr JavaApi (string name) => Host.NewProxy ((method, signature, args) => {
+			calls.Add (method + " " + string.Join (",", args));
+			return method == "getHeight" ? 50 : method == "getWidth" ? 320 : 4;
+		}, "com/facebook/ads/internal/api/" + name);
+		var typeface = new Typeface ();
+		var boom = new Throwable ("boom");
+
+		var viewType = Wrap<INativeAdViewTypeApi> (JavaApi ("NativeAdViewTypeApi"));
+		Assert.Equal ((50, 320, 4), (viewType.Height, viewType.Width, viewType.Value));
+		Wrap<INativeAdScrollViewApi> (JavaApi ("NativeAdScrollViewApi")).SetInset (7);
+		var attributes = Wrap<INativeAdViewAttributesApi> (JavaApi ("NativeAdViewAttributesApi"));
+		attributes.SetBackgroundColor (1);
+		attributes.SetCTABackgroundColor (2);
+		attributes.SetCTABorderColor (3);
+		attributes.SetCTATextColor (4);
+		attributes.SetPrimaryTextColor (5);
+		attributes.SetSecondaryTextColor (6);
+		attributes.SetTypeface (typeface);
+		Wrap<IRepairable> (JavaApi ("Repairable")).Repair (boom);
+		Assert.Equal (new [] { "getHeight ", "getWidth ", "getValue ", "setInset 7" }
+			.Concat (ColorSetters.Select ((setter, i) => setter + " " + (i + 1)))
+			.Concat (new [] { "setTypeface " + typeface.Handle, "repair " + boom.Handle }), calls);
+
+		var managedType = new ViewType ();
+		Assert.Equal (new [] { 250, 300, 5 }, new [] { "getHeight", "getWidth", "getValue" }.Select (m => JNIEnv.CallIntMethod (managedType.Handle, Method (managedType, m, "()I"))));
+		var scroll = new ScrollView ();
+		JNIEnv.CallVoidMethod (scroll.Handle, Method (scroll, "setInset", "(I)V"), new JValue (7));
+		Assert.Equal (7, scroll.Inset);
+		var managedAttributes = new AttributesApi ();
+		for (int i = 0; i < ColorSetters.Length; i++)
+			JNIEnv.CallVoidMethod (managedAttributes.Handle, Method (managedAttributes, ColorSetters [i], "(I)V"), new JValue (i + 1));
+		JNIEnv.CallVoidMethod (managedAttributes.Handle, Method (managedAttributes, "setTypeface", "(Landroid/graphics/Typeface;)V"), new JValue (typeface.Handle));
+		Assert.Equal (new object [] { 1, 2, 3, 4, 5, 6, typeface }, managedAttributes.Set);
+		var repairer = new Repairer ();
+		JNIEnv.CallVoidMethod (repairer.Handle, Method (repairer, "repair", "(Ljava/lang/Throwable;)V"), new JValue (boom.Handle));
+		Assert.Same (boom, repairer.Seen);
+	}
+}
