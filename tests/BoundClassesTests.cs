@@ -10,7 +10,7 @@ using Com.Facebook.Ads.Internal.Util.Process;
 using StandIn;
 using Xunit;
 
-#pragma warning disable CS0618 // the attributes' members are marked deprecated
+#pragma warning disable CS0618, CS0672 // the attributes' members are marked deprecated
 
 public class BoundClassesTests {
 	/// <summary>What the Java side gets from a virtual call of that method on the object.</summary>

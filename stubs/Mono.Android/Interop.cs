@@ -8,7 +8,6 @@ using StandIn;
 namespace Java.Interop {
 
 	public interface IJavaPeerable : IDisposable {
-		JniPeerMembers JniPeerMembers { get; }
 		JniObjectReference PeerReference { get; }
 	}
 

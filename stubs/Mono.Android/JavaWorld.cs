@@ -14,14 +14,14 @@ using Java.Interop;
 namespace StandIn {
 
 	/// <summary>A Java method body: the receiver (null for a static method) and its arguments, as Java values.</summary>
-	public delegate object JavaMethod (JavaObject self, object [] args);
+	delegate object JavaMethod (JavaObject self, object [] args);
 
 	/// <summary>
 	/// A Java object. Its Java-side state is Value for a String, Integer, AtomicBoolean, Class,
 	/// array or list, and Fields for any other object. Java values are JavaObject (or null) for
 	/// references and bool or int for primitives.
 	/// </summary>
-	public sealed class JavaObject {
+	sealed class JavaObject {
 		public IntPtr Handle { get; }
 		public JavaClass Class { get; }
 		public object Value { get; set; }
@@ -35,7 +35,7 @@ namespace StandIn {
 		}
 	}
 
-	public sealed class JavaClass {
+	sealed class JavaClass {
 		JavaObject class_object;
 
 		public string Name { get; }
@@ -79,7 +79,7 @@ namespace StandIn {
 	}
 
 	/// <summary>The Java world: its objects by handle, its classes by name, and calls into it.</summary>
-	public static class Jvm {
+	static class Jvm {
 		static long next_handle;
 		static long next_method_id;
 		static readonly ConcurrentDictionary<IntPtr, JavaObject> objects = new ConcurrentDictionary<IntPtr, JavaObject> ();

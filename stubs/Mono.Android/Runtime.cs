@@ -40,7 +40,6 @@ namespace Android.Runtime {
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	[StructLayout (LayoutKind.Explicit, Size = 8)]
@@ -49,7 +48,6 @@ namespace Android.Runtime {
 		[FieldOffset (0)] internal int i;
 		[FieldOffset (0)] internal IntPtr l;
 
-		public JValue (bool value) : this () { z = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 	}
