@@ -51,6 +51,17 @@ public class ListenerTests {
 	class Rewarded : AdEvents, IRewardedAdListener {
 	}
 
+	class NativeAd : AdEvents, INativeAdListener {
+		public void OnMediaDownloaded (IAd ad) => Add ("media", ad);
+	}
+
+	class S2SRewardedVideo : AdEvents, IS2SRewardedVideoAdListener {
+		public void OnRewardServerSuccess () => Events.Add ("serverSuccess");
+		public void OnRewardServerFailed () => Events.Add ("serverFailed");
+		public void OnRewardedVideoCompleted () => Events.Add ("videoCompleted");
+		public void OnRewardedVideoClosed () => Events.Add ("videoClosed");
+	}
+
 	class Notifications : AdEvents, IAdSDKNotificationListener {
 		public Bundle Bundle;
 		public void OnAdEvent (string name, Bundle bundle) { Events.Add (name); Bundle = bundle; }
@@ -104,5 +115,52 @@ public class ListenerTests {
 		Send (listener, "onAdEvent", "(Ljava/lang/String;Landroid/os/Bundle;)V", JNIEnv.NewString ("ad_loaded"), bundle);
 		Assert.Equal (new [] { "ad_loaded" }, listener.Events);
 		Assert.Equal (bundle, listener.Bundle.Handle);
+	}
+
+	[Fact]
+	public void NativeAdAndS2SRewardedVideoListenersBothWays ()
+	{
+		var ad = NewAd ("p-3");
+		var native = new NativeAd ();
+		foreach (var name in new [] { "onAdLoaded", "onAdClicked", "onLoggingImpression", "onMediaDownloaded" })
+			Send (native, name, AdOnly, ad);
+		Send (native, "onMediaDownloaded", AdOnly, IntPtr.Zero);
+		Send (native, "onError", AdAndError, ad, Error);
+		Assert.Equal (new [] { "loaded p-3/True", "clicked p-3/True", "impression p-3/True", "media p-3/True", "media null", "error p-3/True" }, native.Events);
+		Assert.Equal (Error, native.Error.Handle);
+		var s2s = new S2SRewardedVideo ();
+		foreach (var name in new [] { "onRewardServerSuccess", "onRewardServerFailed", "onRewardedVideoCompleted", "onRewardedVideoClosed" })
+			Send (s2s, name, "()V");
+		Send (s2s, "onAdLoaded", AdOnly, ad);
+		Send (s2s, "onError", AdAndError, IntPtr.Zero, Error);
+		Assert.Equal (new [] { "serverSuccess", "serverFailed", "videoCompleted", "videoClosed", "loaded p-3/True", "error null" }, s2s.Events);
+
+		var calls = new List<string> ();
+		IntPtr JavaListener (string name) => Host.NewProxy ((method, signature, args) => {
+			calls.Add (method + signature + " " + string.Join (",", args.Select (a => a.Equals (ad) ? "ad" : a.Equals (Error) ? "error" : a.ToString ())));
+			return null;
+		}, "com/facebook/ads/" + name);
+		var adWrapper = Java.Lang.Object.GetObject<IAd> (ad, JniHandleOwnership.DoNotTransfer);
+		var error = Java.Lang.Object.GetObject<AdError> (Error, JniHandleOwnership.DoNotTransfer);
+		var javaNative = Java.Lang.Object.GetObject<INativeAdListener> (JavaListener ("NativeAdListener"), JniHandleOwnership.DoNotTransfer);
+		javaNative.OnMediaDownloaded (adWrapper);
+		javaNative.OnAdLoaded (adWrapper);
+		javaNative.OnAdClicked (null);
+		javaNative.OnLoggingImpression (adWrapper);
+		javaNative.OnError (adWrapper, error);
+		var javaS2S = Java.Lang.Object.GetObject<IS2SRewardedVideoAdListener> (JavaListener ("S2SRewardedVideoAdListener"), JniHandleOwnership.DoNotTransfer);
+		javaS2S.OnRewardServerSuccess ();
+		javaS2S.OnRewardServerFailed ();
+		javaS2S.OnRewardedVideoCompleted ();
+		javaS2S.OnRewardedVideoClosed ();
+		javaS2S.OnLoggingImpression (adWrapper);
+		javaS2S.OnError (null, error);
+		Assert.Equal (new [] { "onMediaDownloaded" + AdOnly + " ad", "onAdLoaded" + AdOnly + " ad", "onAdClicked" + AdOnly + " 0",
+			"onLoggingImpression" + AdOnly + " ad", "onError" + AdAndError + " ad,error",
+			"onRewardServerSuccess()V ", "onRewardServerFailed()V ", "onRewardedVideoCompleted()V ", "onRewardedVideoClosed()V ",
+			"onLoggingImpression" + AdOnly + " ad", "onError" + AdAndError + " 0,error" }, calls);
+
+		var refused = Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IS2SRewardedVideoAdListener> (ad, JniHandleOwnership.DoNotTransfer));
+		Assert.Matches ("^Unable to convert instance of type '\\$Proxy\\d+' to type 'com.facebook.ads.S2SRewardedVideoAdListener'.$", refused.Message);
 	}
 }
