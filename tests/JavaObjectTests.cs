@@ -180,4 +180,68 @@ public class JavaObjectTests {
 		JNIEnv.CallVoidMethod (repairer.Handle, Method (repairer, "repair", "(Ljava/lang/Throwable;)V"), new JValue (boom.Handle));
 		Assert.Same (boom, repairer.Seen);
 	}
+
+	class FullScreenAd : Java.Lang.Object, IFullScreenAd {
+		public IAdLoadConfigBuilder LoadBuilder;
+		public IFullScreenAdShowConfigBuilder ShowBuilder;
+		public bool IsAdInvalidated => false;
+		public string PlacementId => "app-ad";
+		public void Destroy () { }
+		public void LoadAd () { }
+		public void SetExtraHints (ExtraHints p0) { }
+		public IAdLoadConfigBuilder BuildLoadAdConfig () => LoadBuilder;
+		public IFullScreenAdShowConfigBuilder BuildShowAdConfig () => ShowBuilder;
+		public bool Show () => true;
+	}
+
+	class LoadConfigBuilder : Java.Lang.Object, IAdLoadConfigBuilder {
+		public string Bid;
+		public IAdLoadAdConfig Config;
+		public IAdLoadAdConfig Build () => Config;
+		public IAdLoadConfigBuilder WithBid (string p0) { Bid = p0; return this; }
+	}
+
+	[Fact]
+	public void FullScreenAdsAndLoadConfigsBothWays ()
+	{
+		var calls = new List<string> ();
+		IntPtr builder = IntPtr.Zero, bidBuilder = IntPtr.Zero, config = IntPtr.Zero, showBuilder = IntPtr.Zero;
+		builder = Host.NewProxy ((method, signature, args) => {
+			calls.Add (method + " " + string.Join (",", args.Select (a => JNIEnv.GetString ((IntPtr) a, 0))));
+			return method == "withBid" ? bidBuilder : config;
+		}, "com/facebook/ads/Ad$LoadConfigBuilder");
+		bidBuilder = Host.NewProxy ((method, signature, args) => null, "com/facebook/ads/Ad$LoadConfigBuilder");
+		config = Host.NewProxy ((method, signature, args) => null, "com/facebook/ads/Ad$LoadAdConfig");
+		showBuilder = Host.NewProxy ((method, signature, args) => null, "com/facebook/ads/FullScreenAd$ShowConfigBuilder");
+		var hints = Wrap<ExtraHints> (Host.New ("com/facebook/ads/ExtraHints", "()V"));
+		var javaAd = Wrap<IFullScreenAd> (Host.NewProxy ((method, signature, args) => {
+			calls.Add (method + " " + string.Join (",", args));
+			return method switch { "getPlacementId" => "fs-1", "isAdInvalidated" or "show" => true, "buildLoadAdConfig" => builder, "buildShowAdConfig" => showBuilder, _ => null };
+		}, "com/facebook/ads/FullScreenAd"));
+		Assert.Equal (("fs-1", true, true), (javaAd.PlacementId, javaAd.IsAdInvalidated, javaAd.Show ()));
+		javaAd.LoadAd ();
+		javaAd.Destroy ();
+#pragma warning disable CS0618
+		javaAd.SetExtraHints (hints);
+#pragma warning restore CS0618
+		var loadBuilder = javaAd.BuildLoadAdConfig ();
+		Assert.Equal (builder, loadBuilder.Handle);
+		Assert.Equal (bidBuilder, loadBuilder.WithBid ("bid-payload").Handle);
+		Assert.Equal (config, loadBuilder.Build ().Handle);
+		Assert.Equal (showBuilder, javaAd.BuildShowAdConfig ().Handle);
+		Assert.Equal (new [] { "getPlacementId ", "isAdInvalidated ", "show ", "loadAd ", "destroy ", "setExtraHints " + hints.Handle,
+			"buildLoadAdConfig ", "withBid bid-payload", "build ", "buildShowAdConfig " }, calls);
+
+		var appBuilder = new LoadConfigBuilder { Config = Wrap<IAdLoadAdConfig> (config) };
+		var appAd = new FullScreenAd { LoadBuilder = appBuilder, ShowBuilder = Wrap<IFullScreenAdShowConfigBuilder> (showBuilder) };
+		Assert.True (JNIEnv.CallBooleanMethod (appAd.Handle, Method (appAd, "show", "()Z")));
+		Assert.Equal (appBuilder.Handle, JNIEnv.CallObjectMethod (appAd.Handle, Method (appAd, "buildLoadAdConfig", "()Lcom/facebook/ads/Ad$LoadConfigBuilder;")));
+		Assert.Equal (showBuilder, JNIEnv.CallObjectMethod (appAd.Handle, Method (appAd, "buildShowAdConfig", "()Lcom/facebook/ads/FullScreenAd$ShowConfigBuilder;")));
+		Assert.Equal (appBuilder.Handle, JNIEnv.CallObjectMethod (appBuilder.Handle, Method (appBuilder, "withBid", "(Ljava/lang/String;)Lcom/facebook/ads/Ad$LoadConfigBuilder;"), new JValue (JNIEnv.NewString ("app-bid"))));
+		Assert.Equal ("app-bid", appBuilder.Bid);
+		Assert.Equal (config, JNIEnv.CallObjectMethod (appBuilder.Handle, Method (appBuilder, "build", "()Lcom/facebook/ads/Ad$LoadAdConfig;")));
+
+		var refused = Assert.Throws<InvalidCastException> (() => Wrap<IAdLoadAdConfig> (hints.Handle));
+		Assert.Equal ("Unable to convert instance of type 'com.facebook.ads.ExtraHints' to type 'com.facebook.ads.Ad.LoadAdConfig'.", refused.Message);
+	}
 }

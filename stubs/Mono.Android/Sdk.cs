@@ -13,6 +13,7 @@ namespace StandIn {
 		internal static void Define ()
 		{
 			Jvm.Class (BundleWrapper).Constructor ("()V", (self, a) => null);
+			Jvm.Class ("com/facebook/ads/ExtraHints").Constructor ("()V", (self, a) => null);
 			Jvm.Class ("com/facebook/ads/AdError").Constructor ("(ILjava/lang/String;)V", (self, a) => {
 				self.Fields ["errorCode"] = a [0];
 				return self.Fields ["errorMessage"] = a [1];
