@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
 using Com.Facebook.Ads;
 using Com.Facebook.Ads.Internal.Api;
+using Com.Facebook.Ads.Internal.Settings;
 using Java.Lang;
 using Java.Lang.Annotation;
 using StandIn;
@@ -243,5 +245,102 @@ public class JavaObjectTests {
 
 		var refused = Assert.Throws<InvalidCastException> (() => Wrap<IAdLoadAdConfig> (hints.Handle));
 		Assert.Equal ("Unable to convert instance of type 'com.facebook.ads.ExtraHints' to type 'com.facebook.ads.Ad.LoadAdConfig'.", refused.Message);
+	}
+
+	class Recorder : Java.Lang.Object {
+		public readonly List<string> Seen = new List<string> ();
+		protected void Add (string call, params object [] args) => Seen.Add (call + " " + string.Join (",", args.Select (a => a is IJavaObject o ? o.Handle.ToString () : a)));
+	}
+
+	/// <summary>What a Java proxy is handed: strings as their text, other objects as their handles.</summary>
+	static string Arguments (object [] args) => string.Join (",", args.Select (a =>
+		a is IntPtr h && h != IntPtr.Zero && JNIEnv.GetClassNameFromInstance (h) == "java.lang.String" ? JNIEnv.GetString (h, 0) : a.ToString ()));
+
+	class InitListener : Java.Lang.Object, AudienceNetworkAds.IInitListener {
+	}
+
+	class InitApi : Recorder, IInitApi {
+		public bool IsInitialized => true;
+		public void Initialize (Context p0, MultithreadedBundleWrapper p1, AudienceNetworkAds.IInitListener p2, int p3) => Add ("initialize", p0, p1, p2, p3);
+		public void MaybeAttachCrashListener (Context p0) => Add ("maybeAttachCrashListener", p0);
+		public void OnAdEventManagerCreated (Context p0) => Add ("onAdEventManagerCreated", p0);
+		public void OnAdLoadInvoked (Context p0) => Add ("onAdLoadInvoked", p0);
+		public void OnContentProviderCreated (Context p0) => Add ("onContentProviderCreated", p0);
+	}
+
+	class AdsApi : Recorder, IAudienceNetworkAdsApi {
+		public bool IsInitialized => true;
+		public int GetAdFormatForPlacement (string p0) { Add ("getAdFormatForPlacement", p0); return 7; }
+		public void Initialize (Context p0, MultithreadedBundleWrapper p1, AudienceNetworkAds.IInitListener p2) => Add ("initialize", p0, p1, p2);
+		public void OnContentProviderCreated (Context p0) => Add ("onContentProviderCreated", p0);
+	}
+
+	class SettingsApi : Recorder, IAdSettingsApi {
+		public bool IsTestMode (Context p0) { Add ("isTestMode", p0); return true; }
+		public void TurnOnDebugger () => Add ("turnOnDebugger");
+	}
+
+	class TokenApi : Recorder, IBidderTokenProviderApi {
+		public string Token;
+		public string GetBidderToken (Context p0) { Add ("getBidderToken", p0); return Token; }
+	}
+
+	[Fact]
+	public void InitAdsSettingsAndTokenApisBothWays ()
+	{
+		var context = Host.NewContext ("com.example.app");
+		var bundle = AdInternalSettings.SSettingsBundle;
+		var appListener = new InitListener ();
+		var calls = new List<string> ();
+		IntPtr JavaApi (string name) => Host.NewProxy ((method, signature, args) => {
+			calls.Add (method + " " + Arguments (args));
+			return method switch { "getAdFormatForPlacement" => 3, "getBidderToken" => "token-1", _ => true };
+		}, "com/facebook/ads/internal/api/" + name);
+		var init = Wrap<IInitApi> (JavaApi ("InitApi"));
+		Assert.True (init.IsInitialized);
+		init.Initialize (context, bundle, appListener, 2);
+		init.MaybeAttachCrashListener (context);
+		init.OnAdEventManagerCreated (context);
+		init.OnAdLoadInvoked (context);
+		init.OnContentProviderCreated (context);
+		var ads = Wrap<IAudienceNetworkAdsApi> (JavaApi ("AudienceNetworkAdsApi"));
+		Assert.True (ads.IsInitialized);
+		Assert.Equal (3, ads.GetAdFormatForPlacement ("placement-9"));
+		ads.Initialize (context, bundle, appListener);
+		ads.OnContentProviderCreated (context);
+		var settings = Wrap<IAdSettingsApi> (JavaApi ("AdSettingsApi"));
+		Assert.True (settings.IsTestMode (context));
+		settings.TurnOnDebugger ();
+		Assert.Equal ("token-1", Wrap<IBidderTokenProviderApi> (JavaApi ("BidderTokenProviderApi")).GetBidderToken (context));
+		string c = context.Handle.ToString (), b = bundle.Handle.ToString (), l = appListener.Handle.ToString ();
+		Assert.Equal (new [] { "isInitialized ", $"initialize {c},{b},{l},2", "maybeAttachCrashListener " + c, "onAdEventManagerCreated " + c,
+			"onAdLoadInvoked " + c, "onContentProviderCreated " + c, "isInitialized ", "getAdFormatForPlacement placement-9", $"initialize {c},{b},{l}",
+			"onContentProviderCreated " + c, "isTestMode " + c, "turnOnDebugger ", "getBidderToken " + c }, calls);
+
+		var javaListener = Host.NewProxy ((method, signature, args) => null, "com/facebook/ads/AudienceNetworkAds$InitListener");
+		var initApi = new InitApi ();
+		Assert.True (JNIEnv.CallBooleanMethod (initApi.Handle, Method (initApi, "isInitialized", "()Z")));
+		JNIEnv.CallVoidMethod (initApi.Handle, Method (initApi, "initialize", "(Landroid/content/Context;Lcom/facebook/ads/internal/settings/MultithreadedBundleWrapper;Lcom/facebook/ads/AudienceNetworkAds$InitListener;I)V"),
+			new JValue (context.Handle), new JValue (bundle.Handle), new JValue (javaListener), new JValue (2));
+		foreach (var name in new [] { "maybeAttachCrashListener", "onAdEventManagerCreated", "onAdLoadInvoked", "onContentProviderCreated" })
+			JNIEnv.CallVoidMethod (initApi.Handle, Method (initApi, name, "(Landroid/content/Context;)V"), new JValue (context.Handle));
+		Assert.Equal (new [] { $"initialize {c},{b},{javaListener},2", "maybeAttachCrashListener " + c, "onAdEventManagerCreated " + c,
+			"onAdLoadInvoked " + c, "onContentProviderCreated " + c }, initApi.Seen);
+		var adsApi = new AdsApi ();
+		Assert.True (JNIEnv.CallBooleanMethod (adsApi.Handle, Method (adsApi, "isInitialized", "()Z")));
+		Assert.Equal (7, JNIEnv.CallIntMethod (adsApi.Handle, Method (adsApi, "getAdFormatForPlacement", "(Ljava/lang/String;)I"), new JValue (JNIEnv.NewString ("placement-9"))));
+		JNIEnv.CallVoidMethod (adsApi.Handle, Method (adsApi, "initialize", "(Landroid/content/Context;Lcom/facebook/ads/internal/settings/MultithreadedBundleWrapper;Lcom/facebook/ads/AudienceNetworkAds$InitListener;)V"),
+			new JValue (context.Handle), new JValue (bundle.Handle), new JValue (javaListener));
+		JNIEnv.CallVoidMethod (adsApi.Handle, Method (adsApi, "onContentProviderCreated", "(Landroid/content/Context;)V"), new JValue (context.Handle));
+		Assert.Equal (new [] { "getAdFormatForPlacement placement-9", $"initialize {c},{b},{javaListener}", "onContentProviderCreated " + c }, adsApi.Seen);
+		var settingsApi = new SettingsApi ();
+		Assert.True (JNIEnv.CallBooleanMethod (settingsApi.Handle, Method (settingsApi, "isTestMode", "(Landroid/content/Context;)Z"), new JValue (context.Handle)));
+		JNIEnv.CallVoidMethod (settingsApi.Handle, Method (settingsApi, "turnOnDebugger", "()V"));
+		Assert.Equal (new [] { "isTestMode " + c, "turnOnDebugger " }, settingsApi.Seen);
+		var tokenApi = new TokenApi { Token = "app-token" };
+		var getToken = Method (tokenApi, "getBidderToken", "(Landroid/content/Context;)Ljava/lang/String;");
+		Assert.Equal ("app-token", JNIEnv.GetString (JNIEnv.CallObjectMethod (tokenApi.Handle, getToken, new JValue (context.Handle)), 0));
+		tokenApi.Token = null;
+		Assert.Equal (IntPtr.Zero, JNIEnv.CallObjectMethod (tokenApi.Handle, getToken, new JValue (context.Handle)));
 	}
 }

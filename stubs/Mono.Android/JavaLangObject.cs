@@ -61,8 +61,8 @@ namespace Java.Lang {
 
 		/// <summary>
 		/// Null for IntPtr.Zero, else the registered peer, else a new wrapper: for an interface the
-		/// invoker that its [Register] attribute names, for a class its (IntPtr, JniHandleOwnership)
-		/// constructor.
+		/// invoker that its [Register] attribute names ('/' before a nested type's name), for a class
+		/// its (IntPtr, JniHandleOwnership) constructor.
 		/// </summary>
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 		{
@@ -72,7 +72,7 @@ namespace Java.Lang {
 				return registered;
 			var type = typeof (T);
 			if (type.IsInterface)
-				type = type.Assembly.GetType (type.GetCustomAttribute<RegisterAttribute> (false).Connector, throwOnError: true);
+				type = type.Assembly.GetType (type.GetCustomAttribute<RegisterAttribute> (false).Connector.Replace ('/', '+'), throwOnError: true);
 			try {
 				return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
 			} catch (TargetInvocationException e) {
