@@ -6,6 +6,7 @@ using Android.Graphics;
 using Android.Runtime;
 using Com.Facebook.Ads;
 using Com.Facebook.Ads.Internal.Api;
+using Com.Facebook.Ads.Internal.Bench;
 using Com.Facebook.Ads.Internal.Settings;
 using Java.Lang;
 using Java.Lang.Annotation;
@@ -342,5 +343,58 @@ public class JavaObjectTests {
 		Assert.Equal ("app-token", JNIEnv.GetString (JNIEnv.CallObjectMethod (tokenApi.Handle, getToken, new JValue (context.Handle)), 0));
 		tokenApi.Token = null;
 		Assert.Equal (IntPtr.Zero, JNIEnv.CallObjectMethod (tokenApi.Handle, getToken, new JValue (context.Handle)));
+	}
+
+	class Image : Java.Lang.Object, INativeAdImageApi {
+		public string Url { get; set; }
+		public int Height => 90;
+		public int Width => 160;
+	}
+
+	class Rating : Java.Lang.Object, INativeAdRatingApi {
+		public double Scale => 5;
+		public double Value => 3.75;
+	}
+
+	class Benchmark : Java.Lang.Object, IBenchmark {
+		public int FailAtMillis () => 200;
+		public int WarnAtMillis () => 50;
+		public Class AnnotationType () => null;
+		public bool Equals (Java.Lang.Object obj) => false;
+	}
+
+	[Fact]
+	public void ImageRatingAndBenchmarkApisBothWays ()
+	{
+		string url = "https://cdn.example/ad.png";
+		var self = IntPtr.Zero;
+		IntPtr JavaApi (string name) => Host.NewProxy ((method, signature, args) => method switch {
+			"getHeight" => 50, "getWidth" => 320, "getUrl" => url, "getScale" => 5.0, "getValue" => 4.5,
+			"failAtMillis" => 300, "warnAtMillis" => 100, "annotationType" => JNIEnv.GetObjectClass (self),
+			"equals" => (IntPtr) args [0] == self, "hashCode" => 17, _ => "@Benchmark",
+		}, "com/facebook/ads/internal/" + name);
+		var image = Wrap<INativeAdImageApi> (JavaApi ("api/NativeAdImageApi"));
+		Assert.Equal ((50, 320, "https://cdn.example/ad.png"), (image.Height, image.Width, image.Url));
+		url = null;
+		Assert.Null (image.Url);
+		var rating = Wrap<INativeAdRatingApi> (JavaApi ("api/NativeAdRatingApi"));
+		Assert.Equal ((5.0, 4.5), (rating.Scale, rating.Value));
+		self = JavaApi ("bench/Benchmark");
+		var benchmark = Wrap<IBenchmark> (self);
+		Assert.Equal ((300, 100, 17, "@Benchmark"), (benchmark.FailAtMillis (), benchmark.WarnAtMillis (), benchmark.GetHashCode (), benchmark.ToString ()));
+		Assert.Equal (JNIEnv.GetObjectClass (self), benchmark.AnnotationType ().Handle);
+		Assert.True (benchmark.Equals ((Java.Lang.Object) benchmark));
+		Assert.False (benchmark.Equals (new Java.Lang.Object ()));
+
+		var managedImage = new Image { Url = "https://cdn.example/app.png" };
+		Assert.Equal (new [] { 90, 160 }, new [] { "getHeight", "getWidth" }.Select (m => JNIEnv.CallIntMethod (managedImage.Handle, Method (managedImage, m, "()I"))));
+		var getUrl = Method (managedImage, "getUrl", "()Ljava/lang/String;");
+		Assert.Equal ("https://cdn.example/app.png", JNIEnv.GetString (JNIEnv.CallObjectMethod (managedImage.Handle, getUrl), 0));
+		managedImage.Url = null;
+		Assert.Equal (IntPtr.Zero, JNIEnv.CallObjectMethod (managedImage.Handle, getUrl));
+		var managedRating = new Rating ();
+		Assert.Equal (new [] { 5, 3.75 }, new [] { "getScale", "getValue" }.Select (m => JNIEnv.CallDoubleMethod (managedRating.Handle, Method (managedRating, m, "()D"))));
+		var managedBenchmark = new Benchmark ();
+		Assert.Equal (new [] { 200, 50 }, new [] { "failAtMillis", "warnAtMillis" }.Select (m => JNIEnv.CallIntMethod (managedBenchmark.Handle, Method (managedBenchmark, m, "()I"))));
 	}
 }

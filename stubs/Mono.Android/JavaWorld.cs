@@ -19,7 +19,7 @@ namespace StandIn {
 	/// <summary>
 	/// A Java object. Its Java-side state is Value for a String, Integer, AtomicBoolean, Class,
 	/// array or list, and Fields for any other object. Java values are JavaObject (or null) for
-	/// references and bool or int for primitives.
+	/// references and bool, int or double for primitives.
 	/// </summary>
 	sealed class JavaObject {
 		public IntPtr Handle { get; }

@@ -102,6 +102,8 @@ namespace Android.Runtime {
 		public static unsafe int CallIntMethod (IntPtr obj, IntPtr methodId, JValue* args) => (int) Call (obj, methodId, args);
 		public static int CallIntMethod (IntPtr obj, IntPtr methodId, params JValue [] args) => (int) Call (obj, methodId, args);
 
+		public static double CallDoubleMethod (IntPtr obj, IntPtr methodId, params JValue [] args) => (double) Call (obj, methodId, args);
+
 		public static IntPtr NewString (string text) => Jvm.HandleOf (Jvm.NewString (text));
 
 		public static string GetString (IntPtr handle, JniHandleOwnership transfer) => (string) Jvm.Get (handle)?.Value;
