@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
+using Android.Content.Res;
 using Android.Graphics;
 using Android.Runtime;
+using Android.Views;
 using Com.Facebook.Ads;
 using Com.Facebook.Ads.Internal.Api;
 using Com.Facebook.Ads.Internal.Bench;
@@ -396,5 +398,144 @@ public class JavaObjectTests {
 		Assert.Equal (new [] { 5, 3.75 }, new [] { "getScale", "getValue" }.Select (m => JNIEnv.CallDoubleMethod (managedRating.Handle, Method (managedRating, m, "()D"))));
 		var managedBenchmark = new Benchmark ();
 		Assert.Equal (new [] { 200, 50 }, new [] { "failAtMillis", "warnAtMillis" }.Select (m => JNIEnv.CallIntMethod (managedBenchmark.Handle, Method (managedBenchmark, m, "()I"))));
+	}
+
+	static void Send (IJavaObject target, string name, string signature, params JValue [] args) =>
+		JNIEnv.CallVoidMethod (target.Handle, Method (target, name, signature), args);
+
+	class ComponentView : Recorder, IAdComponentView {
+		public void AddView (View p0) => Add ("addView", p0);
+		public void AddView (View p0, ViewGroup.LayoutParams p1) => Add ("addView", p0, p1);
+		public void AddView (View p0, int p1) => Add ("addView", p0, p1);
+		public void AddView (View p0, int p1, ViewGroup.LayoutParams p2) => Add ("addView", p0, p1, p2);
+		public void AddView (View p0, int p1, int p2) => Add ("addView", p0, p1, p2);
+		public void OnWindowFocusChanged (bool p0) => Add ("onWindowFocusChanged", p0);
+		public void SetLayoutParams (ViewGroup.LayoutParams p0) => Add ("setLayoutParams", p0);
+	}
+
+	class ParentApi : ComponentView, IAdComponentViewParentApi {
+		public void BringChildToFront (View p0) => Add ("bringChildToFront", p0);
+		public void OnAttachedToWindow () => Add ("onAttachedToWindow");
+		public void OnDetachedFromWindow () => Add ("onDetachedFromWindow");
+		public void OnMeasure (int p0, int p1) => Add ("onMeasure", p0, p1);
+		public void OnVisibilityChanged (View p0, int p1) => Add ("onVisibilityChanged", p0, p1);
+		public void SetMeasuredDimension (int p0, int p1) => Add ("setMeasuredDimension", p0, p1);
+	}
+
+	class ComponentViewApi : ParentApi, IAdComponentViewApi {
+		public void OnAttachedToView (IAdComponentView p0, IAdComponentViewParentApi p1) => Add ("onAttachedToView", p0, p1);
+	}
+
+	class OptionsViewApi : Recorder, IAdOptionsViewApi {
+		public IAdComponentViewApi AdComponentViewApi { get; set; }
+		public void SetIconColor (int p0) => Add ("setIconColor", p0);
+		public void SetIconSizeDp (int p0) => Add ("setIconSizeDp", p0);
+		public void SetSingleIcon (bool p0) => Add ("setSingleIcon", p0);
+	}
+
+	class ViewParentApi : Recorder, IAdViewParentApi {
+		public void OnConfigurationChanged (Configuration p0) => Add ("onConfigurationChanged", p0);
+	}
+
+	class SizeApi : Java.Lang.Object, IAdSizeApi {
+		public int Height => 250;
+		public int Width => 300;
+	}
+
+	[Fact]
+	public void AdComponentViewsBothWays ()
+	{
+		var view = Wrap<View> (Host.New ("android/view/View", "()V"));
+		var layout = Wrap<ViewGroup.LayoutParams> (Host.New ("android/view/ViewGroup$LayoutParams", "()V"));
+		var configuration = Wrap<Configuration> (Host.New ("android/content/res/Configuration", "()V"));
+		string v = view.Handle.ToString (), l = layout.Handle.ToString ();
+		var viewCalls = new [] { "addView " + v, $"addView {v},{l}", $"addView {v},1", $"addView {v},2,{l}", $"addView {v},3,4", "onWindowFocusChanged True", "setLayoutParams " + l };
+		var parentCalls = new [] { "bringChildToFront " + v, "onAttachedToWindow ", "onDetachedFromWindow ", "onMeasure 100,200", $"onVisibilityChanged {v},8", "setMeasuredDimension 300,400" };
+		void ViewCalls (IAdComponentView target)
+		{
+			target.AddView (view);
+			target.AddView (view, layout);
+			target.AddView (view, 1);
+			target.AddView (view, 2, layout);
+			target.AddView (view, 3, 4);
+			target.OnWindowFocusChanged (true);
+			target.SetLayoutParams (layout);
+		}
+		void ParentCalls (IAdComponentViewParentApi target)
+		{
+			target.BringChildToFront (view);
+			target.OnAttachedToWindow ();
+			target.OnDetachedFromWindow ();
+			target.OnMeasure (100, 200);
+			target.OnVisibilityChanged (view, 8);
+			target.SetMeasuredDimension (300, 400);
+		}
+
+		var calls = new List<string> ();
+		var apiHandle = IntPtr.Zero;
+		IntPtr JavaApi (string name) => Host.NewProxy ((method, signature, args) => {
+			calls.Add (method + " " + string.Join (",", args));
+			return method switch { "getHeight" => 50, "getWidth" => 320, _ => (object) apiHandle };
+		}, "com/facebook/ads/internal/api/" + name);
+		apiHandle = JavaApi ("AdComponentViewApi");
+		var javaView = Wrap<IAdComponentView> (JavaApi ("AdComponentView"));
+		ViewCalls (javaView);
+		var javaParent = Wrap<IAdComponentViewParentApi> (JavaApi ("AdComponentViewParentApi"));
+		ParentCalls (javaParent);
+		ViewCalls (javaParent);
+		var javaApi = Wrap<IAdComponentViewApi> (apiHandle);
+		javaApi.OnAttachedToView (javaView, javaParent);
+		ParentCalls (javaApi);
+		ViewCalls (javaApi);
+		Assert.Same (javaApi, Wrap<IAdComponentViewApiProvider> (JavaApi ("AdComponentViewApiProvider")).AdComponentViewApi);
+		var options = Wrap<IAdOptionsViewApi> (JavaApi ("AdOptionsViewApi"));
+		Assert.Same (javaApi, options.AdComponentViewApi);
+		options.SetIconColor (0x55);
+		options.SetIconSizeDp (23);
+		options.SetSingleIcon (false);
+		Wrap<IAdViewParentApi> (JavaApi ("AdViewParentApi")).OnConfigurationChanged (configuration);
+		var size = Wrap<IAdSizeApi> (JavaApi ("AdSizeApi"));
+		Assert.Equal ((50, 320), (size.Height, size.Width));
+		Assert.Equal (viewCalls.Concat (parentCalls).Concat (viewCalls).Append ($"onAttachedToView {javaView.Handle},{javaParent.Handle}")
+			.Concat (parentCalls).Concat (viewCalls).Concat (new [] { "getAdComponentViewApi ", "getAdComponentViewApi ",
+			"setIconColor 85", "setIconSizeDp 23", "setSingleIcon False", "onConfigurationChanged " + configuration.Handle, "getHeight ", "getWidth " }), calls);
+
+		const string V = "Landroid/view/View;", L = "Landroid/view/ViewGroup$LayoutParams;";
+		JValue viewArg = new JValue (view.Handle), layoutArg = new JValue (layout.Handle);
+		void JavaViewCalls (IJavaObject target)
+		{
+			Send (target, "addView", $"({V})V", viewArg);
+			Send (target, "addView", $"({V}{L})V", viewArg, layoutArg);
+			Send (target, "addView", $"({V}I)V", viewArg, new JValue (1));
+			Send (target, "addView", $"({V}I{L})V", viewArg, new JValue (2), layoutArg);
+			Send (target, "addView", $"({V}II)V", viewArg, new JValue (3), new JValue (4));
+			Send (target, "onWindowFocusChanged", "(Z)V", new JValue (true));
+			Send (target, "setLayoutParams", $"({L})V", layoutArg);
+		}
+		var componentView = new ComponentView ();
+		JavaViewCalls (componentView);
+		Assert.Equal (viewCalls, componentView.Seen);
+		var componentViewApi = new ComponentViewApi ();
+		Send (componentViewApi, "bringChildToFront", $"({V})V", viewArg);
+		Send (componentViewApi, "onAttachedToWindow", "()V");
+		Send (componentViewApi, "onDetachedFromWindow", "()V");
+		Send (componentViewApi, "onMeasure", "(II)V", new JValue (100), new JValue (200));
+		Send (componentViewApi, "onVisibilityChanged", $"({V}I)V", viewArg, new JValue (8));
+		Send (componentViewApi, "setMeasuredDimension", "(II)V", new JValue (300), new JValue (400));
+		JavaViewCalls (componentViewApi);
+		Send (componentViewApi, "onAttachedToView", "(Lcom/facebook/ads/internal/api/AdComponentView;Lcom/facebook/ads/internal/api/AdComponentViewParentApi;)V",
+			new JValue (javaView.Handle), new JValue (javaParent.Handle));
+		Assert.Equal (parentCalls.Concat (viewCalls).Append ($"onAttachedToView {javaView.Handle},{javaParent.Handle}"), componentViewApi.Seen);
+		var managedOptions = new OptionsViewApi { AdComponentViewApi = componentViewApi };
+		Assert.Equal (componentViewApi.Handle, JNIEnv.CallObjectMethod (managedOptions.Handle, Method (managedOptions, "getAdComponentViewApi", "()Lcom/facebook/ads/internal/api/AdComponentViewApi;")));
+		Send (managedOptions, "setIconColor", "(I)V", new JValue (0x55));
+		Send (managedOptions, "setIconSizeDp", "(I)V", new JValue (23));
+		Send (managedOptions, "setSingleIcon", "(Z)V", new JValue (false));
+		Assert.Equal (new [] { "setIconColor 85", "setIconSizeDp 23", "setSingleIcon False" }, managedOptions.Seen);
+		var viewParent = new ViewParentApi ();
+		Send (viewParent, "onConfigurationChanged", "(Landroid/content/res/Configuration;)V", new JValue (configuration.Handle));
+		Assert.Equal (new [] { "onConfigurationChanged " + configuration.Handle }, viewParent.Seen);
+		var managedSize = new SizeApi ();
+		Assert.Equal (new [] { 250, 300 }, new [] { "getHeight", "getWidth" }.Select (m => JNIEnv.CallIntMethod (managedSize.Handle, Method (managedSize, m, "()I"))));
 	}
 }

@@ -48,6 +48,7 @@ namespace Android.Runtime {
 		[FieldOffset (0)] internal int i;
 		[FieldOffset (0)] internal IntPtr l;
 
+		public JValue (bool value) : this () { z = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 	}

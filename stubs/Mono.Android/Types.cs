@@ -1,7 +1,6 @@
 // Stand-in, not Android's runtime: the Java and Android types that the binding passes or returns,
-// each with only the constructors that the tests and the example need. View, ViewGroup.LayoutParams,
-// MotionEvent, Intent and Configuration are names only. Throwable is a plain Java object here, not
-// an exception.
+// each with only the constructors that the tests and the example need. MotionEvent and Intent are
+// names only. Throwable is a plain Java object here, not an exception.
 using System;
 using Android.Runtime;
 using StandIn;
@@ -69,7 +68,11 @@ namespace Android.Content {
 
 namespace Android.Content.Res {
 
+	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
 	public class Configuration : Java.Lang.Object {
+		protected Configuration (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
 	}
 }
 
@@ -103,11 +106,23 @@ namespace Android.Graphics {
 
 namespace Android.Views {
 
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object {
+		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
 	}
 
 	public class ViewGroup : View {
+		protected ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
 		public class LayoutParams : Java.Lang.Object {
+			protected LayoutParams (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+			}
 		}
 	}
 
