@@ -538,4 +538,66 @@ public class JavaObjectTests {
 		var managedSize = new SizeApi ();
 		Assert.Equal (new [] { 250, 300 }, new [] { "getHeight", "getWidth" }.Select (m => JNIEnv.CallIntMethod (managedSize.Handle, Method (managedSize, m, "()I"))));
 	}
+
+	class ActivityApi : Recorder, IAudienceNetworkActivityApi {
+		public void Finish (int p0) => Add ("finish", p0);
+		public void OnActivityResult (int p0, int p1, Android.Content.Intent p2) => Add ("onActivityResult", p0, p1, p2);
+		public void OnBackPressed () => Add ("onBackPressed");
+		public void OnConfigurationChanged (Configuration p0) => Add ("onConfigurationChanged", p0);
+		public void OnCreate (Android.OS.Bundle p0) => Add ("onCreate", p0 == null ? "null" : p0);
+		public void OnDestroy () => Add ("onDestroy");
+		public void OnPause () => Add ("onPause");
+		public void OnResume () => Add ("onResume");
+		public void OnSaveInstanceState (Android.OS.Bundle p0) => Add ("onSaveInstanceState", p0);
+		public void OnStart () => Add ("onStart");
+		public void OnStop () => Add ("onStop");
+		public bool OnTouchEvent (MotionEvent p0) { Add ("onTouchEvent", p0); return true; }
+	}
+
+	[Fact]
+	public void ActivityApiBothWays ()
+	{
+		var intent = Wrap<Android.Content.Intent> (Host.New ("android/content/Intent", "()V"));
+		var configuration = Wrap<Configuration> (Host.New ("android/content/res/Configuration", "()V"));
+		var bundle = Wrap<Android.OS.Bundle> (Host.New ("android/os/Bundle", "()V"));
+		var touch = Wrap<MotionEvent> (Host.New ("android/view/MotionEvent", "()V"));
+		var expected = new [] { "finish 1", "onActivityResult 7,-1," + intent.Handle, "onBackPressed ", "onConfigurationChanged " + configuration.Handle,
+			"onCreate " + bundle.Handle, "onCreate 0", "onStart ", "onResume ", "onTouchEvent " + touch.Handle, "onPause ", "onSaveInstanceState " + bundle.Handle,
+			"onStop ", "onDestroy " };
+		var calls = new List<string> ();
+		var javaApi = Wrap<IAudienceNetworkActivityApi> (Host.NewProxy ((method, signature, args) => {
+			calls.Add (method + " " + string.Join (",", args));
+			return false;
+		}, "com/facebook/ads/internal/api/AudienceNetworkActivityApi"));
+		javaApi.Finish (1);
+		javaApi.OnActivityResult (7, -1, intent);
+		javaApi.OnBackPressed ();
+		javaApi.OnConfigurationChanged (configuration);
+		javaApi.OnCreate (bundle);
+		javaApi.OnCreate (null);
+		javaApi.OnStart ();
+		javaApi.OnResume ();
+		Assert.False (javaApi.OnTouchEvent (touch));
+		javaApi.OnPause ();
+		javaApi.OnSaveInstanceState (bundle);
+		javaApi.OnStop ();
+		javaApi.OnDestroy ();
+		Assert.Equal (expected, calls);
+
+		var managed = new ActivityApi ();
+		Send (managed, "finish", "(I)V", new JValue (1));
+		Send (managed, "onActivityResult", "(IILandroid/content/Intent;)V", new JValue (7), new JValue (-1), new JValue (intent.Handle));
+		Send (managed, "onBackPressed", "()V");
+		Send (managed, "onConfigurationChanged", "(Landroid/content/res/Configuration;)V", new JValue (configuration.Handle));
+		Send (managed, "onCreate", "(Landroid/os/Bundle;)V", new JValue (bundle.Handle));
+		Send (managed, "onCreate", "(Landroid/os/Bundle;)V", new JValue (IntPtr.Zero));
+		Send (managed, "onStart", "()V");
+		Send (managed, "onResume", "()V");
+		Assert.True (JNIEnv.CallBooleanMethod (managed.Handle, Method (managed, "onTouchEvent", "(Landroid/view/MotionEvent;)Z"), new JValue (touch.Handle)));
+		Send (managed, "onPause", "()V");
+		Send (managed, "onSaveInstanceState", "(Landroid/os/Bundle;)V", new JValue (bundle.Handle));
+		Send (managed, "onStop", "()V");
+		Send (managed, "onDestroy", "()V");
+		Assert.Equal (expected.Select (call => call == "onCreate 0" ? "onCreate null" : call), managed.Seen);
+	}
 }

@@ -1,6 +1,6 @@
 // Stand-in, not Android's runtime: the Java and Android types that the binding passes or returns,
-// each with only the constructors that the tests and the example need. MotionEvent and Intent are
-// names only. Throwable is a plain Java object here, not an exception.
+// each with only the constructors that the tests and the example need. Throwable is a plain Java
+// object here, not an exception.
 using System;
 using Android.Runtime;
 using StandIn;
@@ -62,7 +62,11 @@ namespace Android.Content {
 		}
 	}
 
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public class Intent : Java.Lang.Object {
+		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
 	}
 }
 
@@ -126,6 +130,10 @@ namespace Android.Views {
 		}
 	}
 
-	public class MotionEvent : Java.Lang.Object {
+	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
+	public sealed class MotionEvent : Java.Lang.Object {
+		MotionEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
 	}
 }
