@@ -91,10 +91,8 @@ namespace StandIn {
 		{
 			Class ("java/lang/Integer").Constructor ("(I)V", (self, a) => self.Value = a [0]);
 			Class ("java/lang/Throwable").Constructor ("(Ljava/lang/String;)V", (self, a) => self.Fields ["message"] = a [0]);
-			Class ("android/os/Bundle").Constructor ("()V", (self, a) => null);
-			Class ("android/graphics/Typeface").Constructor ("()V", (self, a) => null);
-			foreach (var name in new [] { "android/view/View", "android/view/ViewGroup$LayoutParams", "android/content/res/Configuration",
-					"android/content/Intent", "android/view/MotionEvent" })
+			foreach (var name in new [] { "android/os/Bundle", "android/graphics/Typeface", "android/view/View", "android/view/ViewGroup$LayoutParams",
+					"android/content/res/Configuration", "android/content/Intent", "android/view/MotionEvent" })
 				Class (name).Constructor ("()V", (self, a) => null);
 			Sdk.Define ();
 		}
