@@ -160,7 +160,7 @@ public class ListenerTests {
 			"onRewardServerSuccess()V ", "onRewardServerFailed()V ", "onRewardedVideoCompleted()V ", "onRewardedVideoClosed()V ",
 			"onLoggingImpression" + AdOnly + " ad", "onError" + AdAndError + " 0,error" }, calls);
 
-		var refused = Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IS2SRewardedVideoAdListener> (ad, JniHandleOwnership.DoNotTransfer));
-		Assert.Matches ("^Unable to convert instance of type '\\$Proxy\\d+' to type 'com.facebook.ads.S2SRewardedVideoAdListener'.$", refused.Message);
+		var refused = Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IS2SRewardedVideoAdListener> (Error, JniHandleOwnership.DoNotTransfer));
+		Assert.Equal ("Unable to convert instance of type 'com.facebook.ads.AdError' to type 'com.facebook.ads.S2SRewardedVideoAdListener'.", refused.Message);
 	}
 }
